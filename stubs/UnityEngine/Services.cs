@@ -35,15 +35,21 @@ namespace UnityEngine
 	public static class PlayerPrefs
 	{
 		static string path => Environment.GetEnvironmentVariable("PLAYERPREFS_FILE") ?? "playerprefs.txt";
+		static string readPath;
+		static Dictionary<string, string> values;
 
-		static Dictionary<string, string> Read()
+		/// <summary>
+		/// The file's settings, read once for each file named.
+		/// </summary>
+		static Dictionary<string, string> Values()
 		{
-			if (!File.Exists(path))
+			if (readPath != path)
 			{
-				return new Dictionary<string, string>();
+				readPath = path;
+				values = !File.Exists(path) ? new Dictionary<string, string>() : File.ReadAllLines(path)
+					.Select(line => line.Split('=', 2)).Where(pair => pair.Length == 2).ToDictionary(pair => pair[0], pair => pair[1]);
 			}
-			return File.ReadAllLines(path).Select(line => line.Split('=', 2)).Where(pair => pair.Length == 2)
-				.ToDictionary(pair => pair[0], pair => pair[1]);
+			return values;
 		}
 
 		/// <summary>
@@ -51,13 +57,12 @@ namespace UnityEngine
 		/// </summary>
 		public static int GetInt(string key)
 		{
-			return Read().TryGetValue(key, out string value) && int.TryParse(value, out int number) ? number : 0;
+			return Values().TryGetValue(key, out string value) && int.TryParse(value, out int number) ? number : 0;
 		}
 
 		public static void SetInt(string key, int value)
 		{
-			var values = Read();
-			values[key] = value.ToString();
+			Values()[key] = value.ToString();
 			File.WriteAllLines(path, values.Select(pair => pair.Key + "=" + pair.Value));
 		}
 	}
