@@ -333,13 +333,12 @@ public class Secondscreenplay : MonoBehaviour {
 		float i = 0;
 		while (i < 0.7f){
 			
-			// Unlike the other steps, image 1 gains 0.5 per frame, so it is opaque after two
-			// frames while image 6 fades at 0.01.
+			// As in the other steps, image 1 gains what image 6 loses, 0.01 per frame.
 			paintScreen6_alpha-=0.01f;
 			newcolor6 = new Color(image6.color.r,image6.color.g,image6.color.b,paintScreen6_alpha);
 			image6.color=newcolor6;	
 			
-			paintScreen1_alpha+=0.5f;
+			paintScreen1_alpha+=0.01f;
 			newcolor1 = new Color(image1.color.r,image1.color.g,image1.color.b,paintScreen1_alpha);
 			image1.color=newcolor1;
 			// Screen 6 is not re-enabled each frame here; from the second frame 6 is hidden and 1

@@ -76,12 +76,18 @@ public class ExtrasTests : SceneTest
 	[Fact]
 	public void SixthSelectionFadesBackToTheFirst()
 	{
+		for (var n = 1; n <= 5; n++)
+		{
+			Run("Secondscreenplay.slection" + n + "_next", "frames 75");
+		}
 		screen.paintscreen_1.SetActive(false);
-		Run("Secondscreenplay.slection6_next", "frames 2");
+		Run("Secondscreenplay.slection6_next", "frames 75");
 		Assert.False(screen.paintscreen_6.activeSelf);
 		Assert.True(screen.paintscreen_1.activeSelf);
-		Assert.True(Alpha(screen.paintscreen_selection1) > 1);
-		Assert.True(Alpha(screen.paintscreen_selection6) < 0);
+		Assert.InRange(Alpha(screen.paintscreen_selection1), 0.98f, 1.02f);
+		Assert.InRange(Alpha(screen.paintscreen_selection6), -0.02f, 0.02f);
+		Run("Secondscreenplay.slection1_next", "frames 75");
+		Assert.InRange(Alpha(screen.paintscreen_selection1), 0.28f, 0.32f);
 	}
 
 	[Fact]
