@@ -110,7 +110,7 @@ public static class Scene0
 	}
 
 	/// <summary>
-	/// Runs one command: "Object.Method [arg]", "pointer X Y", "touches N" or "frames N"; then loads
+	/// Runs one command: "Object.Method [arg]", "pointer X Y", "touches N" or "frames N [seconds]"; then loads
 	/// scene 0 again if a script asked for it, and prints what changed.
 	/// </summary>
 	public static void Execute(string line)
@@ -129,7 +129,7 @@ public static class Scene0
 					Input.touchCount = int.Parse(words[1]);
 					break;
 				case "frames":
-					SceneManager.RunFrames(int.Parse(words[1]), frameTime);
+					SceneManager.RunFrames(int.Parse(words[1]), words.Length > 2 ? Number(words[2]) : frameTime);
 					break;
 				default:
 					Call(words[0], words.Skip(1).FirstOrDefault());

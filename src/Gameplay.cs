@@ -335,10 +335,10 @@ public class Gameplay : MonoBehaviour {
 					}
 
 		// Fades the dirty-hair and germ images once the shower has started. The step per frame is
-		// deltaTime minus 0.01. For example, a 0.03 s frame lowers both alphas by 0.02, so from 1
-		// they reach 0 after 50 such frames.
+		// 0.4 times deltaTime, so at any frame rate both alphas go from 1 to 0 in 2.5 s, within the
+		// shower's 3 s.
 		if (hide_dirt) {
-            timeofmotion = Time.deltaTime - 0.01f;
+            timeofmotion = Time.deltaTime * 0.4f;
             // True for any normal frame time, so the fade runs every frame while hide_dirt is set.
             // It is never reset here, and the alphas keep falling below 0.
             if (timeofmotion < 0.5f)

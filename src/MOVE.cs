@@ -2,8 +2,8 @@ using UnityEngine;
 using System.Collections;
 
 /// <summary>
-/// Returns a tool to where it started and resets its scale, its rotation and the characters' lips
-/// when a tool is released.
+/// Returns a tool to where it started (while Gameplay.onnext is set) and resets its scale, its
+/// rotation and the characters' lips when a tool is released.
 /// </summary>
 public class MOVE : MonoBehaviour {
 
@@ -44,12 +44,13 @@ public class MOVE : MonoBehaviour {
 
     /// <summary>
     /// Glides back at 100 units per second, one step per frame, until within 0.01 of the start
-    /// position; at 60 fps that is about 1.7 units a frame.
+    /// position; at 60 fps that is about 1.7 units a frame. Only while Gameplay.onnext is set:
+    /// Ondecoration sets it and Ondecoration2nd clears it.
     /// </summary>
     IEnumerator MoveToPosition()
 	{
 
-        if(Gameplay.instance.onnext=true)
+        if(Gameplay.instance.onnext==true)
         {
             float distance = Vector3.Distance (transform.position, myOriginalPos);
 			float speed = 100; 

@@ -18,7 +18,7 @@ public class SalonTests : SceneTest
 		Assert.Equal(1, gameplay.visibility_HairDrier);
 		Assert.True(screen.nessa_lipsmiddle.activeSelf);
 		Assert.False(screen.nessa_lipsDown.activeSelf);
-		Run("frames 60");
+		Run("frames 120 0.008333");
 		Assert.InRange(screen.dirty_Hair.GetComponent<UnityEngine.UI.Image>().color.a, 0.55f, 0.65f);
 		Assert.InRange(screen.germs.GetComponent<UnityEngine.UI.Image>().color.a, 0.55f, 0.65f);
 		Assert.True(screen.nessa_lipsmiddle.activeSelf);
@@ -200,5 +200,8 @@ public class SalonTests : SceneTest
 		Assert.False(gameplay.nextbttn2.activeSelf);
 		Assert.True(gameplay.fornext2.activeSelf);
 		Assert.False(gameplay.fornext1.activeSelf);
+		Run("pointer 740 460", "Gameplay.OnComb", "comb.Onmilkup", "frames 5");
+		Assert.NotEqual(home, gameplay.comb.transform.position);
+		Assert.False(gameplay.onnext);
 	}
 }
