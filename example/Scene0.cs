@@ -110,8 +110,8 @@ public static class Scene0
 	}
 
 	/// <summary>
-	/// Runs one command: "Object.Method [arg]", "pointer X Y", "touches N" or "frames N [seconds]"; then loads
-	/// scene 0 again if a script asked for it, and prints what changed.
+	/// Runs one command: "Object.Method [arg]", "pointer X Y", "touches N" or "frames N [seconds]";
+	/// then loads scene 0 again if a script asked for it, and prints what changed.
 	/// </summary>
 	public static void Execute(string line)
 	{
